@@ -101,10 +101,9 @@ namespace App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO {
             "aW9kc1x2MVxHUEJNZXRhZGF0YWIGcHJvdG8z"));
       // The dependency array must name the same imported files, in the same order, as the
       // serialized data records. A mismatch throws here. Reading each dependency's Descriptor also
-      // builds those files first. The CommonenumV1DtosReflection type is resolved from the global
-      // namespace, not from a DTO namespace.
+      // builds those files first.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.StructReflection.Descriptor, global::CommonenumV1DtosReflection.Descriptor, },
+          new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.StructReflection.Descriptor, global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.CommonenumV1DtosReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.GetPeriodTypeModulePeriodStatusReqDto), global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.GetPeriodTypeModulePeriodStatusReqDto.Parser, new[]{ "PeriodType", "Date", "Module" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.AddPeriodReqDto), global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.AddPeriodReqDto.Parser, new[]{ "Id", "Code", "No", "YearId", "PeriodType", "IsCorrectionPeriod", "StartDate", "EndDate", "IsActive", "Properties" }, null, null, null, null),

@@ -106,7 +106,7 @@ namespace App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO {
 
   /// <summary>Field number for the "fromPeriodType" field.</summary>
   public const int FromPeriodTypeFieldNumber = 11;
-  private global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum fromPeriodType_ = global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.PERIOD_TYPES_ENUM_UNSPECIFIED;
+  private global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum fromPeriodType_ = global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.Unspecified;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum FromPeriodType {
     get { return fromPeriodType_; }
@@ -117,7 +117,7 @@ namespace App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO {
 
   /// <summary>Field number for the "toPeriodType" field.</summary>
   public const int ToPeriodTypeFieldNumber = 12;
-  private global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum toPeriodType_ = global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.PERIOD_TYPES_ENUM_UNSPECIFIED;
+  private global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum toPeriodType_ = global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.Unspecified;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum ToPeriodType {
     get { return toPeriodType_; }
@@ -128,7 +128,7 @@ namespace App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO {
 
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 15;
-  private global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum status_ = global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum.PERIOD_STATUS_ENUM_UNSPECIFIED;
+  private global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum status_ = global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum.Unspecified;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum Status {
     get { return status_; }
@@ -184,9 +184,9 @@ namespace App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO {
     if (yearId_ != null) hash ^= YearId.GetHashCode();
     if (FromNo != 0) hash ^= FromNo.GetHashCode();
     if (ToNo != 0) hash ^= ToNo.GetHashCode();
-    if (FromPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.PERIOD_TYPES_ENUM_UNSPECIFIED) hash ^= FromPeriodType.GetHashCode();
-    if (ToPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.PERIOD_TYPES_ENUM_UNSPECIFIED) hash ^= ToPeriodType.GetHashCode();
-    if (Status != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum.PERIOD_STATUS_ENUM_UNSPECIFIED) hash ^= Status.GetHashCode();
+    if (FromPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.Unspecified) hash ^= FromPeriodType.GetHashCode();
+    if (ToPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.Unspecified) hash ^= ToPeriodType.GetHashCode();
+    if (Status != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum.Unspecified) hash ^= Status.GetHashCode();
     if (properties_ != null) hash ^= Properties.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
@@ -227,16 +227,16 @@ namespace App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO {
       output.WriteRawTag(32);
       output.WriteInt32(ToNo);
     }
-    if (FromPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.PERIOD_TYPES_ENUM_UNSPECIFIED) {
+    if (FromPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.Unspecified) {
       // 88 and 96 are fields 11 and 12 as varints (11 << 3, 12 << 3). 120 is field 15.
       output.WriteRawTag(88);
       output.WriteEnum((int) FromPeriodType);
     }
-    if (ToPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.PERIOD_TYPES_ENUM_UNSPECIFIED) {
+    if (ToPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.Unspecified) {
       output.WriteRawTag(96);
       output.WriteEnum((int) ToPeriodType);
     }
-    if (Status != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum.PERIOD_STATUS_ENUM_UNSPECIFIED) {
+    if (Status != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum.Unspecified) {
       output.WriteRawTag(120);
       output.WriteEnum((int) Status);
     }
@@ -268,13 +268,13 @@ namespace App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO {
     if (ToNo != 0) {
       size += 1 + pb::CodedOutputStream.ComputeInt32Size(ToNo);
     }
-    if (FromPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.PERIOD_TYPES_ENUM_UNSPECIFIED) {
+    if (FromPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.Unspecified) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) FromPeriodType);
     }
-    if (ToPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.PERIOD_TYPES_ENUM_UNSPECIFIED) {
+    if (ToPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.Unspecified) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ToPeriodType);
     }
-    if (Status != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum.PERIOD_STATUS_ENUM_UNSPECIFIED) {
+    if (Status != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum.Unspecified) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
     }
     if (properties_ != null) {
@@ -310,13 +310,13 @@ namespace App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO {
     if (other.ToNo != 0) {
       ToNo = other.ToNo;
     }
-    if (other.FromPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.PERIOD_TYPES_ENUM_UNSPECIFIED) {
+    if (other.FromPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.Unspecified) {
       FromPeriodType = other.FromPeriodType;
     }
-    if (other.ToPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.PERIOD_TYPES_ENUM_UNSPECIFIED) {
+    if (other.ToPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.Unspecified) {
       ToPeriodType = other.ToPeriodType;
     }
-    if (other.Status != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum.PERIOD_STATUS_ENUM_UNSPECIFIED) {
+    if (other.Status != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum.Unspecified) {
       Status = other.Status;
     }
     if (other.properties_ != null) {
@@ -498,7 +498,7 @@ namespace App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO {
 
   /// <summary>Field number for the "fromPeriodType" field.</summary>
   public const int FromPeriodTypeFieldNumber = 11;
-  private global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum fromPeriodType_ = global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.PERIOD_TYPES_ENUM_UNSPECIFIED;
+  private global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum fromPeriodType_ = global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.Unspecified;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum FromPeriodType {
     get { return fromPeriodType_; }
@@ -509,7 +509,7 @@ namespace App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO {
 
   /// <summary>Field number for the "toPeriodType" field.</summary>
   public const int ToPeriodTypeFieldNumber = 12;
-  private global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum toPeriodType_ = global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.PERIOD_TYPES_ENUM_UNSPECIFIED;
+  private global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum toPeriodType_ = global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.Unspecified;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum ToPeriodType {
     get { return toPeriodType_; }
@@ -520,7 +520,7 @@ namespace App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO {
 
   /// <summary>Field number for the "status" field.</summary>
   public const int StatusFieldNumber = 15;
-  private global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum status_ = global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum.PERIOD_STATUS_ENUM_UNSPECIFIED;
+  private global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum status_ = global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum.Unspecified;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum Status {
     get { return status_; }
@@ -574,9 +574,9 @@ namespace App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO {
     if (toYear_ != null) hash ^= ToYear.GetHashCode();
     if (FromNo != 0) hash ^= FromNo.GetHashCode();
     if (ToNo != 0) hash ^= ToNo.GetHashCode();
-    if (FromPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.PERIOD_TYPES_ENUM_UNSPECIFIED) hash ^= FromPeriodType.GetHashCode();
-    if (ToPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.PERIOD_TYPES_ENUM_UNSPECIFIED) hash ^= ToPeriodType.GetHashCode();
-    if (Status != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum.PERIOD_STATUS_ENUM_UNSPECIFIED) hash ^= Status.GetHashCode();
+    if (FromPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.Unspecified) hash ^= FromPeriodType.GetHashCode();
+    if (ToPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.Unspecified) hash ^= ToPeriodType.GetHashCode();
+    if (Status != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum.Unspecified) hash ^= Status.GetHashCode();
     if (properties_ != null) hash ^= Properties.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
@@ -622,15 +622,15 @@ namespace App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO {
       output.WriteRawTag(32);
       output.WriteInt32(ToNo);
     }
-    if (FromPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.PERIOD_TYPES_ENUM_UNSPECIFIED) {
+    if (FromPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.Unspecified) {
       output.WriteRawTag(88);
       output.WriteEnum((int) FromPeriodType);
     }
-    if (ToPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.PERIOD_TYPES_ENUM_UNSPECIFIED) {
+    if (ToPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.Unspecified) {
       output.WriteRawTag(96);
       output.WriteEnum((int) ToPeriodType);
     }
-    if (Status != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum.PERIOD_STATUS_ENUM_UNSPECIFIED) {
+    if (Status != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum.Unspecified) {
       output.WriteRawTag(120);
       output.WriteEnum((int) Status);
     }
@@ -661,13 +661,13 @@ namespace App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO {
     if (ToNo != 0) {
       size += 1 + pb::CodedOutputStream.ComputeInt32Size(ToNo);
     }
-    if (FromPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.PERIOD_TYPES_ENUM_UNSPECIFIED) {
+    if (FromPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.Unspecified) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) FromPeriodType);
     }
-    if (ToPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.PERIOD_TYPES_ENUM_UNSPECIFIED) {
+    if (ToPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.Unspecified) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ToPeriodType);
     }
-    if (Status != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum.PERIOD_STATUS_ENUM_UNSPECIFIED) {
+    if (Status != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum.Unspecified) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
     }
     if (properties_ != null) {
@@ -705,13 +705,13 @@ namespace App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO {
     if (other.ToNo != 0) {
       ToNo = other.ToNo;
     }
-    if (other.FromPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.PERIOD_TYPES_ENUM_UNSPECIFIED) {
+    if (other.FromPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.Unspecified) {
       FromPeriodType = other.FromPeriodType;
     }
-    if (other.ToPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.PERIOD_TYPES_ENUM_UNSPECIFIED) {
+    if (other.ToPeriodType != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodTypesEnum.Unspecified) {
       ToPeriodType = other.ToPeriodType;
     }
-    if (other.Status != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum.PERIOD_STATUS_ENUM_UNSPECIFIED) {
+    if (other.Status != global::App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO.PeriodStatusEnum.Unspecified) {
       Status = other.Status;
     }
     if (other.properties_ != null) {
