@@ -42,7 +42,6 @@ sealed class Loopback : CallInvoker
         public override void SetPayloadLength(int payloadLength) { }
         public override IBufferWriter<byte> GetBufferWriter() => Buffer;
         public override void Complete() { }
-        public override void Complete(byte[] payload) => Buffer.Write(payload);
     }
 
     sealed class Reading(byte[] payload) : DeserializationContext
