@@ -5,9 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-using grpcCore = global::Grpc.Core;
-using App.Grpc.Protobuf.SanedFinancialPeriods.v1.DTO;
-using App.Grpc.Protobuf.Common.v1.DTO;
 namespace App.Grpc.Protobuf.SanedFinancialPeriods.v1 {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
